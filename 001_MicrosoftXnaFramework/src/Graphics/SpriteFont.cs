@@ -1,0 +1,10 @@
+namespace Microsoft.Xna.Framework.Graphics {
+    public class SpriteFont {
+        /// <summary>
+        /// Always returns a zero vector, whatever the text.
+        /// </summary>
+        public Vector2 MeasureString(string temp) {
+            return new Vector2();
+        }
+    }
+}
