@@ -8,7 +8,7 @@ namespace DasmAsm
     {
         static void Main(string[] args)
         {
-            AssemblyDefinition xnaShit = AssemblyDefinition.ReadAssembly(@"D:\terrariaexperiments\terrariaserver.exe");
+            AssemblyDefinition xnaShit = AssemblyDefinition.ReadAssembly(args.Length > 0 ? args[0] : @"D:\terrariaexperiments\terrariaserver.exe");
             Console.WriteLine("Assembly Name: {0}", xnaShit.FullName);
             AssemblyNameReference refRtXna = new AssemblyNameReference("RtXnaMock", Version.Parse("1.0.0.0"));
             // Every Microsoft.Xna reference, whatever its version or key, is replaced by the one
@@ -19,7 +19,7 @@ namespace DasmAsm
                         module.AssemblyReferences[i] = refRtXna;
 
             // Write saves to a new file, so the input program stays unchanged.
-            xnaShit.Write(@"D:\terrariaexperiments\TerrariaServerCecil.exe");
+            xnaShit.Write(args.Length > 1 ? args[1] : @"D:\terrariaexperiments\TerrariaServerCecil.exe");
             Console.ReadLine();
         }
     }

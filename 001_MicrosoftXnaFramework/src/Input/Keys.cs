@@ -1,0 +1,4 @@
+namespace Microsoft.Xna.Framework.Input {
+  public enum Keys {
+  }
+}
