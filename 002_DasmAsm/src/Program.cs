@@ -1,6 +1,5 @@
 using System;
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 
 namespace DasmAsm
 {
