@@ -3,7 +3,7 @@ namespace Microsoft.Xna.Framework.Graphics {
         /// <summary>
         /// Always returns a zero vector, whatever the text.
         /// </summary>
-        public Vector2 MeasureString(string temp) {
+        public Vector2 MeasureString(string text) {
             return new Vector2();
         }
     }
