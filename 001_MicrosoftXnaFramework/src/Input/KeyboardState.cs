@@ -4,8 +4,7 @@ namespace Microsoft.Xna.Framework.Input {
     /// Returns an empty array, never null, so callers can loop over it without a check.
     /// </summary>
     public Keys[] GetPressedKeys() {
-      Keys[] keys = new Keys[] { };
-      return keys;
+      return new Keys[] { };
     }
     /// <summary>
     /// Always false for any key, and IsKeyUp always true.
